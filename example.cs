@@ -2,9 +2,10 @@
 using OutlookSearcher;
 
 var mail = new MailInfo { EntryId = "42", Folder = "Inbox", From = "ann", Subject = "Lunch", ConversationId = "c7", Body = "Noon?", To = "bob" };
-foreach (var field in mail.ToDoc().Fields)
+var doc = mail.ToDoc();
+foreach (var field in doc.Fields)
 {
     Console.WriteLine($"{field.Name} = {field.Value} ({field.Attributes})");
 }
-var back = new MailInfo(mail.ToDoc());
+var back = new MailInfo(doc);
 Console.WriteLine($"Read back: {back.From} to {back.To}: {back.Subject}");
