@@ -17,8 +17,7 @@ namespace OutlookSearcher.Tests
         [Fact]
         public void MailInfoFromDocGivesEveryProperty()
         {
-            var m = new MailInfo(mail.ToDoc());
-            Assert.Equal("efascbt", m.EntryId + m.Folder + m.From + m.Subject + m.ConversationId + m.Body + m.To);
+            Assert.Equivalent(mail, new MailInfo(mail.ToDoc()));
         }
     }
 }
